@@ -1,3 +1,4 @@
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using iTunesLib;
 
@@ -7,6 +8,7 @@ namespace iTunesKeys2
     /// Exposed to the pop-up's page script so the page can hide its own window; it reaches the form
     /// only through the static TrackInfoWeb.instance.
     /// </summary>
+    [ComVisible(true)]
     public class JsCallback
     {
         public void Hide()

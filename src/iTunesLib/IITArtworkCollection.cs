@@ -10,7 +10,6 @@ namespace iTunesLib
     /// as indexing.
     /// </summary>
     [Guid("BF2742D7-418C-4858-9AF9-2981B062D23E")]
-    [TypeIdentifier]
     [ComImport]
     public interface IITArtworkCollection : IEnumerable
     {

@@ -7,7 +7,7 @@ namespace iTunesLib
     /// Each property is bound by DispId, not by name or declaration order; changing an id points it
     /// at a different member of the player's object.
     /// </summary>
-    [ComImport, Guid("4CB0915D-1E54-4727-BAF3-CE6CC9A225A1"), TypeIdentifier]
+    [ComImport, Guid("4CB0915D-1E54-4727-BAF3-CE6CC9A225A1")]
     public interface IITTrack : IITObject
     {
         [DispId(0x60020001)]
