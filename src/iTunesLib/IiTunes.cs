@@ -4,8 +4,7 @@ using System.Runtime.InteropServices;
 namespace iTunesLib
 {
     /// <summary>
-    /// The player's application interface, with only the members the program calls; bound by
-    /// DispId like the other declarations here.
+    /// The player's application interface, with only the members the program calls.
     /// </summary>
     [ComImport, Guid("9DD6680B-3EDC-40DB-A771-E6FE4832E34A")]
     public interface IiTunes
