@@ -96,6 +96,16 @@ namespace iTunesKeys2
             return html.ToString();
         }
 
+        /// <summary>
+        /// Deletes the last artwork file, as each new one deletes the one before it.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (artworkFile != null)
+                File.Delete(artworkFile);
+            base.Dispose(disposing);
+        }
+
         static void Line(StringBuilder html, String text)
         {
             html.Append("<div>").Append(WebUtility.HtmlEncode(text)).Append("</div>");

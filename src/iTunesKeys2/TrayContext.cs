@@ -91,6 +91,7 @@ namespace iTunesKeys2
         void Exit()
         {
             trayIcon.Visible = false;
+            popup.Dispose();
             ExitThread();
         }
     }
