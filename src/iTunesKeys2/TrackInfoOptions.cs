@@ -72,14 +72,14 @@ namespace iTunesKeys2
             }
 
             // IndexOf gives -1 when ti_font is not an installed family name, which leaves no font
-            // selected. The size text is still empty at this point, so the font handler skips its
-            // update.
+            // selected and the preview in the default family. The size text is still empty at this
+            // point, so the font handler skips its update.
             cb_font.SelectedIndex               = cb_font.Items.IndexOf(ti_font);
             cb_fontBold.Checked                 = ti_fontBold;
             // Setting the text fires cb_fontSize_TextChanged, which rebuilds the preview font
             // before the next line sets it again.
             cb_fontSize.Text                    = ti_fontSize.ToString(); 
-            label1.Font                         = new Font(cb_font.SelectedItem.ToString(), ti_fontSize, GetValidStyle((String)cb_font.SelectedItem.ToString()));
+            label1.Font                         = new Font(cb_font.Text, ti_fontSize, GetValidStyle(cb_font.Text));
             b_fontColor.BackColor               = ti_fontColor;
             b_fontOutlineColor.BackColor        = ti_fontOutlineColor;
             label1.ForeColor                    = ti_fontColor;
@@ -114,8 +114,9 @@ namespace iTunesKeys2
         }
 
         /// <summary>
-        /// Picks the first style the selected family supports, checking Regular, then Bold, then
-        /// Italic. Falls back to Regular when no family matches.
+        /// Picks Bold when it is ticked and the selected family has it, else the first style the
+        /// family supports, checking Regular, then Bold, then Italic. Falls back to Regular when no
+        /// family matches.
         /// </summary>
         private FontStyle GetValidStyle(String fontName)
         {
@@ -123,7 +124,11 @@ namespace iTunesKeys2
             {
                 if (fontFamily.Name == this.cb_font.Text)
                 {
-                    if (fontFamily.IsStyleAvailable(FontStyle.Regular))
+                    if (ti_fontBold && fontFamily.IsStyleAvailable(FontStyle.Bold))
+                    {
+                        return FontStyle.Bold;
+                    }
+                    else if (fontFamily.IsStyleAvailable(FontStyle.Regular))
                     {
                         return FontStyle.Regular;
                     }
@@ -243,11 +248,12 @@ namespace iTunesKeys2
             ti_fontBold = cb_fontBold.Checked;
 
             Font f1 = label1.Font;
-            // Only the style changes; the preview's family and size are kept.
-            if (ti_fontBold)
+            // Only the style changes; the preview's family and size are kept. A family without
+            // the style gets one that it has.
+            if (ti_fontBold && f1.FontFamily.IsStyleAvailable(FontStyle.Bold))
                 f1 = new Font(f1.FontFamily, f1.Size, FontStyle.Bold);
             else
-                f1 = new Font(f1.FontFamily, f1.Size, FontStyle.Regular);
+                f1 = new Font(f1.FontFamily, f1.Size, GetValidStyle(cb_font.Text));
 
             label1.Font = f1;          
         }

@@ -84,6 +84,10 @@ namespace iTunesKeys2.Tests
 
             EditFormat("cb_year", dialog => dialog.CancelButton);
             Assert.DoesNotContain("1998", app.popup.BuildPage(tracks[0], 0));
+
+            app.popup.format.ti_font = "No Such Font";
+            EditFormat("cb_fontBold", dialog => dialog.AcceptButton);
+            Assert.Contains("font-family: 'No Such Font'; font-size: 12pt; font-weight: bold;", app.popup.BuildPage(tracks[0], 0));
         }
 
         [Fact]
