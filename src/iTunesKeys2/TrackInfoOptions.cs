@@ -114,7 +114,7 @@ namespace iTunesKeys2
         }
 
         /// <summary>
-        /// Picks Bold when it is ticked and the selected family has it, else the first style the
+        /// Picks Bold when it is ticked and the named family has it, else the first style the
         /// family supports, checking Regular, then Bold, then Italic. Falls back to Regular when no
         /// family matches.
         /// </summary>
@@ -122,7 +122,7 @@ namespace iTunesKeys2
         {
             foreach (FontFamily fontFamily in this.fonts.Families)
             {
-                if (fontFamily.Name == this.cb_font.Text)
+                if (fontFamily.Name == fontName)
                 {
                     if (ti_fontBold && fontFamily.IsStyleAvailable(FontStyle.Bold))
                     {
